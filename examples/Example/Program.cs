@@ -1,5 +1,4 @@
 using System;
-using BRITETO.Printer;
 namespace BRITETO.Printer.Example
 {
 	/// <summary>
