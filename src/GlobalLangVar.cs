@@ -1,4 +1,3 @@
-using BRITETO.Printer;
 using System.Windows.Forms;
 namespace BRITETO.Printer
 {
