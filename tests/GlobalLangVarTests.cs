@@ -6,7 +6,7 @@ namespace BRITETO.Printer.Tests
 	public class GlobalLangVarTests
 	{
 		/// <summary>
-		/// J1: the seven handshake labels keep their built-in text, and the underscore, MODE_ and
+		/// The seven handshake labels keep their built-in text, and the underscore, MODE_ and
 		/// slash spellings stay distinct strings.
 		/// </summary>
 		[Fact]
@@ -22,7 +22,7 @@ namespace BRITETO.Printer.Tests
 		}
 
 		/// <summary>
-		/// J2: the eleven settings messages read exactly as written; the two "restarting" ones hold
+		/// The eleven settings messages read exactly as written; the two "restarting" ones hold
 		/// a full-width comma (U+FF0C), which a wrong source encoding would lose.
 		/// </summary>
 		[Fact]
@@ -42,7 +42,7 @@ namespace BRITETO.Printer.Tests
 		}
 
 		/// <summary>
-		/// J3: every other public static string field reads "" (not null) until a caller assigns
+		/// Every other public static string field reads "" (not null) until a caller assigns
 		/// it, and then reads what was assigned.
 		/// </summary>
 		[Fact]
@@ -68,7 +68,7 @@ namespace BRITETO.Printer.Tests
 		}
 
 		/// <summary>
-		/// J4: LangDllFile reads "" and LangDllHLoadIs false until set; setting one leaves the
+		/// LangDllFile reads "" and LangDllHLoadIs false until set; setting one leaves the
 		/// other as it was.
 		/// </summary>
 		[Fact]
